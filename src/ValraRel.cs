@@ -249,12 +249,13 @@ namespace ValraRel
             ((RadioButton)sender).Checked = true;
 
             // Every child of groupBox1 is cast to RadioButton, so any other control added to the
-            // group box would throw here. Resetting UseVisualStyleBackColor on all nine clears the
-            // red from the previous choice. The sender is coloured only afterwards, because
-            // setting BackColor turns its visual style off again. Swapping the two steps would
-            // leave no button red.
+            // group box would throw here. Resetting BackColor and UseVisualStyleBackColor on all
+            // nine clears the red from the previous choice. The sender is coloured only afterwards,
+            // because setting BackColor turns its visual style off again. Swapping the two steps
+            // would leave no button red.
             for (int i = 0; i < groupBox1.Controls.Count; i++)
             {
+                ((RadioButton)groupBox1.Controls[i]).ResetBackColor();
                 ((RadioButton)groupBox1.Controls[i]).UseVisualStyleBackColor = true;
             }
 

@@ -53,6 +53,8 @@ namespace ValraRel.Tests
             Assert.Equal(Color.Red, pressed.BackColor);
             Assert.Equal(ContentAlignment.TopRight, control.Alignment);
             Assert.False(earlier.Checked);
+            Assert.NotEqual(Color.Red, earlier.BackColor);
+            Assert.True(earlier.UseVisualStyleBackColor);
         }
 
         [Fact]
