@@ -255,7 +255,7 @@ namespace ValraRel
             // would leave no button red.
             for (int i = 0; i < groupBox1.Controls.Count; i++)
             {
-                ((RadioButton)groupBox1.Controls[i]).ResetBackColor();
+                groupBox1.Controls[i].ResetBackColor();
                 ((RadioButton)groupBox1.Controls[i]).UseVisualStyleBackColor = true;
             }
 
